@@ -126,15 +126,15 @@ namespace Fendavia
 
 		public static float ClampFixer(float angle, float min, float max)
 		{
-			// Near 0 degrees, values above 180 are moved into the negative range so the limits can
-			// be compared across the wrap. For example, with angle 350, min 280 and max 80, these
-			// become -10, -80 and 80.
+			// Limits above 180 are moved into the negative range, and so is the angle near 0 degrees,
+			// so they can be compared across the wrap. For example, with angle 350, min 280 and max
+			// 80, these become -10, -80 and 80.
 			if (angle < 90 || angle > 270)
 			{
 				if (angle > 180) angle -= 360;
-				if (max > 180) max -= 360;
-				if (min > 180) min -= 360;
 			}
+			if (max > 180) max -= 360;
+			if (min > 180) min -= 360;
 			// Angles below min or above 100 snap to min before clamping.
 			if (angle < min || angle > 100) angle = min;
 			angle = Mathf.Clamp(angle, min, max);

@@ -39,6 +39,7 @@ namespace Tests
 		[InlineData(350, 280, 80, 350)] // the comment's example, across the wrap
 		[InlineData(89, 280, 80, 80)] // past the upper limit
 		[InlineData(271, 280, 80, 280)] // past the lower limit, across the wrap
+		[InlineData(150, 280, 80, 280)] // far from 0, snaps to the lower limit across the wrap
 		[InlineData(150, 100, 200, 275)] // strictly between 85 and 275
 		public void ClampFixerKeepsTheAngleWithinItsLimits(float angle, float min, float max, float expected)
 		{
